@@ -36,8 +36,7 @@ namespace ZalleDor
                 WatchListRecords.WatchlistRecords.Clear();
                 if (ZalleDor.ApplicationPath.FileExists(Path))
                 {
-                    List<string> d = FileFunctions.ReadAsciiFile(Path, true);
-                    foreach (string line in d)
+                    foreach (string line in FileFunctions.ReadAsciiFile(Path, true))
                     {
                         VariablesWatchListRecords thisitem = new VariablesWatchListRecords();
                         List<string> data = StringFunctions.ParseCommaDelimitedData(line);
